@@ -168,6 +168,10 @@ public class InputManager : UnityEngine.MonoBehaviour
         }
         if (!a)
         {
+            a = UnityEngine.Input.GetKeyUp(UnityEngine.KeyCode.M);
+        }
+        if (!a)
+        {
             a = UnityEngine.Input.GetKeyUp(UnityEngine.KeyCode.LeftControl);
         }
         return a;
@@ -178,6 +182,10 @@ public class InputManager : UnityEngine.MonoBehaviour
         if (!a)
         {
             a = UnityEngine.Input.GetKey(UnityEngine.KeyCode.Home);
+        }
+        if (!a)
+        {
+            a = UnityEngine.Input.GetKey(UnityEngine.KeyCode.M);
         }
         if (!a)
         {

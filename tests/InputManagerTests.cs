@@ -78,15 +78,12 @@ public class InputManagerTests
     }
 
     [Fact]
-    public void MenuKeysGoDownAreHeldAndComeUpAndMGoesDown()
+    public void MenuKeysGoDownAreHeldAndComeUp()
     {
-        foreach (KeyCode key in new[] { KeyCode.Menu, KeyCode.Home, KeyCode.LeftControl })
+        foreach (KeyCode key in new[] { KeyCode.Menu, KeyCode.Home, KeyCode.M, KeyCode.LeftControl })
         {
             AssertCycle(key, InputManager.isKeyDownMenu, InputManager.isKeyPressMenu, InputManager.isKeyUpMenu);
         }
-        Frame();
-        Frame(KeyCode.M);
-        Assert.True(InputManager.isKeyDownMenu());
     }
 
     [Fact]
